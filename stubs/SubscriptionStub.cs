@@ -84,18 +84,18 @@ namespace SubscriptionStub {
 
         object Perform(string operation, XElement call) {
             var user = Arg(call, "partnerUID");
+            var group = Arg(call, "group");
             switch (operation) {
                 case "AddGroup":
-                    var group = Arg(call, "group");
                     if (string.IsNullOrEmpty(group)) throw new InvalidOperationException("Empty group name");
                     if (subscribers.ContainsKey(group)) throw new InvalidOperationException("Duplicate group: " + group);
                     groupDescriptions[group] = Arg(call, "groupDescription");
                     subscribers[group] = new List<Subscription>();
                     return null;
                 case "RemoveGroup":
-                    Group(Arg(call, "group"));
-                    groupDescriptions.Remove(Arg(call, "group"));
-                    subscribers.Remove(Arg(call, "group"));
+                    Group(group);
+                    groupDescriptions.Remove(group);
+                    subscribers.Remove(group);
                     return null;
                 case "FindAllGroups":
                     return List("groups", subscribers.Keys);
